@@ -11,6 +11,6 @@ namespace GalbeLor.ErpClient.Dia.Model.Dia
         /// Stays null unless set.
         /// </summary>
         [JsonPropertyName("scf_malzeme_fisi_listele")]
-        public DiaFilterBase? Filter { get; set; } = null;
+        public DiaGenericListeleRequest? Filter { get; set; } = null;
     }
 }

@@ -1,7 +1,4 @@
-using Telvenor.Model.General.BusinessObjects.Cards;
-using Telvenor.Model.General.BusinessObjects.Sale;
 using Newtonsoft.Json;
-using GalbeLor.Common.Models.ErpClient.Dia;
 using GalbeLor.ErpClient.Dia.Model;
 using GalbeLor.ErpClient.Dia.Model.Dia;
 using System.Collections.Generic;
@@ -399,7 +396,7 @@ namespace GalbeLor.ErpClient.Dia.Model.Dia
         public long KeyScfIrsaliyeKalemiYanit { get; set; }
 
         [JsonPropertyName("_key_scf_kalem_birimleri")]
-        public KeyScfKalemBirimleri? KeyScfKalemBirimleri { get; set; }
+        public DiaBirimReferans? KeyScfKalemBirimleri { get; set; }
 
         [JsonPropertyName("_key_scf_karsi_irsaliye_kalemi")]
         public long KeyScfKarsiIrsaliyeKalemi { get; set; }

@@ -9,7 +9,7 @@ namespace GalbeLor.ErpClient.Dia.Model.Dia
     public class DiaSatisFaturaListeleFiltre
     {
         [JsonPropertyName("scf_fatura_listele")]
-        public DiaFilterBase? Filter { get; set; }
+        public DiaGenericListeleRequest? Filter { get; set; }
 
 
 

@@ -1,5 +1,4 @@
 using Telvenor.Data;
-using Telvenor.Data.Customer;
 using Telvenor.Model.General;
 using GalbeLor.ErpClient.Dia.Model.Dia;
 using GalbeLor.ErpClient.Dia.Model.Sfa;

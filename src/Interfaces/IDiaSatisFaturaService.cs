@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
-using Alpata.Data;
-using Alpata.Model.General;
+using Telvenor.Data;
+using Telvenor.Model.General;
 using GalbeLor.ErpClient.Dia.Model.Dia;
 using GalbeLor.ErpClient.Dia.Model.Sfa;
 
@@ -14,7 +14,7 @@ namespace GalbeLor.ErpClient.Dia.Model.Interfaces
         /// </summary>
         Task<DiaResponseBase<DiaFaturaKart>> Aktar(TSqlContext dbcontext, TokenInfo tokenInfo, SfaFatuirs aktarilacakFatura);
         Task<DiaFaturaKart> Donustur(TSqlContext dbcontext, TokenInfo tokenInfo, SfaFatuirs aktarilacakFatura);
-        Task<DiaResponseBase<DiaFatura>> GetWithFilter(TokenInfo tokenInfo, DiaFilterBase diaFiltreBase);
+        Task<DiaResponseBase<DiaFatura>> GetWithFilter(TokenInfo tokenInfo, DiaGenericListeleRequest diaFiltreBase);
         /// <summary>
         /// Returns an untyped object, so callers must inspect the result themselves.
         /// </summary>

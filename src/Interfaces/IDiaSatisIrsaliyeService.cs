@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
-using Alpata.Data;
-using Alpata.Model.General;
+using Telvenor.Data;
+using Telvenor.Model.General;
 using GalbeLor.ErpClient.Dia.Model.Dia;
 using GalbeLor.ErpClient.Dia.Model.Sfa;
 

@@ -18,7 +18,7 @@ namespace GalbeLor.ErpClient.Dia.Model.Interfaces
         /// <summary>
         /// Returns null when no detail is found for the code.
         /// </summary>
-        Task<DiaStokKartDetay?> GetStokKartDetayByKodAsync(string stokKod, TokenInfo tokenInfo);
+        Task<DiaStokKart?> GetStokKartDetayByKodAsync(string stokKod, TokenInfo tokenInfo);
 
         Task<DiaResponseBase<DiaStokKart>> Aktar(TSqlContext dbcontext, TokenInfo tokenInfo, SfaStockMaster aktarilacakStokKart);
         Task<DiaStokKart> Donustur(TSqlContext dbcontext, TokenInfo tokenInfo, SfaStockMaster aktarilacakStokKart);
@@ -28,7 +28,7 @@ namespace GalbeLor.ErpClient.Dia.Model.Interfaces
         /// record.
         /// </summary>
         Task<SfaStockMaster> SfaStockMasteraDonustur(TokenInfo tokenInfo, TSqlContext dbcontext,
-            DiaStokKartDetay diaStokKart);
+            DiaStokKart diaStokKart);
 
         /// <summary>
         /// Cached stock cards are cleared per token.
