@@ -211,7 +211,7 @@ public class Transaction
     public int DistributionTypeFno { get; set; }
 
     [JsonProperty("BARCODE")]
-    public double Barcode { get; set; }
+    public string Barcode { get; set; }
 
     [JsonProperty("OUT_COST")]
     public double OutCost { get; set; }

@@ -22,10 +22,9 @@ public class VwErpKrediKartiTahsilat : ModelBase, IErpEvrakListelemeBase
     public long? BankaSubeId { get; set; }
     public long? POSId { get; set; }
     /// <summary>
-    /// Tutar is a nullable float, so a missing amount stays null and large amounts lose precision
-    /// beyond about seven digits.
+    /// Tutar is a nullable decimal, so a missing amount stays null and the cents stay exact.
     /// </summary>
-    public float? Tutar { get; set; }
+    public decimal? Tutar { get; set; }
     public string Aciklama { get; set; }
     public long? DurumId { get; set; }
     public string CariKodu { get; set; }
