@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
@@ -10,14 +9,7 @@ namespace GalbeLor.ErpClient.Dia.Model.Dia
     /// </summary>
     public class DiaGenericListeleWrapper<T>
     {
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private T _request = default!;
-
-        public T Request
-        {
-            get => _request;
-            set => _request = value;
-        }
+        public T Request { get; set; } = default!;
 
         public string EndpointName { get; set; } = string.Empty;
     }
