@@ -23,7 +23,7 @@ namespace GalbeLor.ErpClient.Dia.Model.Interfaces
         /// A null result is allowed by the return type, so callers must check it before reading the
         /// response.
         /// </summary>
-        Task<DiaResponseBase<DiaCariKart>?> Aktar(TSqlContext dbcontext, TokenInfo tokenInfo, SfaCustomerMaster aktarilacakFatura);
-        Task<DiaCariKart> Donustur(TSqlContext dbcontext, TokenInfo tokenInfo, SfaCustomerMaster aktarilacakFatura);
+        Task<DiaResponseBase<DiaCariKart>?> Aktar(TSqlContext dbcontext, TokenInfo tokenInfo, SfaCustomerMaster aktarilacakCariKart);
+        Task<DiaCariKart> Donustur(TSqlContext dbcontext, TokenInfo tokenInfo, SfaCustomerMaster aktarilacakCariKart);
     }
 }

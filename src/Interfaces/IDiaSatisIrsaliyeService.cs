@@ -12,7 +12,7 @@ namespace GalbeLor.ErpClient.Dia.Model.Interfaces
         /// Same contract as the invoice service, for delivery notes: Aktar sends, Donustur only
         /// converts.
         /// </summary>
-        Task<DiaResponseBase<DiaIrsaliyeKart>> Aktar(TSqlContext dbcontext, TokenInfo tokenInfo, SfaSatisIrsaliye aktarilacakFatura);
-        Task<DiaIrsaliyeKart> Donustur(TSqlContext dbcontext, TokenInfo tokenInfo, SfaSatisIrsaliye aktarilacakFatura);
+        Task<DiaResponseBase<DiaIrsaliyeKart>> Aktar(TSqlContext dbcontext, TokenInfo tokenInfo, SfaSatisIrsaliye aktarilacakIrsaliye);
+        Task<DiaIrsaliyeKart> Donustur(TSqlContext dbcontext, TokenInfo tokenInfo, SfaSatisIrsaliye aktarilacakIrsaliye);
     }
 }
